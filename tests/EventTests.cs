@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 public class EventTests
@@ -7,8 +8,8 @@ public class EventTests
     {
         int days = 0;
         int months = 0;
-        System.Action<TimerDayEvent> onDay = e => days++;
-        System.Action<TimerMonthEvent> onMonth = e => months++;
+        Action<TimerDayEvent> onDay = e => days++;
+        Action<TimerMonthEvent> onMonth = e => months++;
         TimerDayEvent.Register(onDay);
         TimerMonthEvent.Register(onMonth);
 
